@@ -13,8 +13,7 @@ namespace Jalrovik.CSharp.Common.Tests
         public void ScannedNetworkBecomesAccessPoint()
         {
             byte[] buffer = new byte[32];
-            Encoding.ASCII.GetBytes("Office").CopyTo(buffer, 0);
-            buffer[6] = (byte)'X';
+            Encoding.ASCII.GetBytes("OfficeX").CopyTo(buffer, 0);
             WlanAvailableNetwork network = new WlanAvailableNetwork();
             network.dot11Ssid.SSID = buffer;
             network.dot11Ssid.SSIDLength = 6;
